@@ -255,6 +255,7 @@ namespace WindowsFormsWebview
             comboBox1.DataSource = _devices;
             comboBox1.DisplayMember = "FriendlyName";
             comboBox1.ValueMember = "DeviceID";
+            timer1.Start();
            
         }
         private bool _stopSliderUpdate;
@@ -268,6 +269,16 @@ namespace WindowsFormsWebview
                 var ts = TimeSpan.FromMilliseconds(_musicPlayer.Length.TotalMilliseconds * pos); //calculate current position in ms
                 _musicPlayer.Position = ts;
             }
+        }
+
+        private void trackBar1_MouseDown(object sender, MouseEventArgs e)
+        {
+            _stopSliderUpdate = true;
+        }
+
+        private void trackBar1_MouseUp(object sender, MouseEventArgs e)
+        {
+            _stopSliderUpdate = false;
         }
 
         private void timer1_Tick(object sender, EventArgs e)
