@@ -39,6 +39,8 @@ namespace WindowsFormsWebview
             this.ktxt_path.Text = CommonConfig.Path;
             this.ktb_datasrc.Text = CommonConfig.Datasrc;
             this.ktb_wsapi.Text = CommonConfig.Wsapi;
+            this.ktxt_recordpath.Text = CommonConfig.Recordpath;
+            this.ktxt_default.Text = CommonConfig.Printer;
 
             // Only "0" turns the identity-check service off; any other value, including an empty
             // string, enables it and the address box.
@@ -259,6 +261,7 @@ namespace WindowsFormsWebview
                     {
                         if (KryptonMessageBox.Show("设置自动启动成功，重启程序?", Application.ProductName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.OK)
                         {
+                            Application.Restart();
                         }
                     }
                 }
@@ -285,6 +288,7 @@ namespace WindowsFormsWebview
                     }
                     if (KryptonMessageBox.Show("取消自动启动成功，重启程序?", Application.ProductName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.OK)
                     {
+                        Application.Restart();
                     }
                   
                 }
@@ -327,6 +331,7 @@ namespace WindowsFormsWebview
                 }
                 CommonConfig.Datasrc = ktb_datasrc.Text.Trim();
                 CommonConfig.Wsapi = ktb_wsapi.Text.Trim();
+                CommonConfig.Recordpath = ktxt_recordpath.Text.Trim();
                 KryptonMessageBox.Show("配置保存成功");
             }
             catch (Exception ex)
@@ -397,7 +402,7 @@ namespace WindowsFormsWebview
 
         private void kcb_require_CheckedChanged(object sender, EventArgs e)
         {
-
+            ktb_wsapi.Enabled = kcb_require.Checked;
         }
 
         private void kbtn_set_Click(object sender, EventArgs e)
