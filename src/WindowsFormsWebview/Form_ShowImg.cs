@@ -192,7 +192,7 @@ namespace WindowsFormsWebview
             {
                 this.mainImgIndex = this.viceImgIndex * 6 + 5;
             }
-            refreshMainImage();
+            RefreshImage();
         }
         /// <summary>
         /// 刷新图片
