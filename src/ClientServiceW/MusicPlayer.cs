@@ -44,6 +44,7 @@ namespace ClientService
             if (_waveSource != null)
                 _waveSource.Dispose();
             _soundOut = null;
+            _waveSource = null;
             _waveSource = new WaveFileReader(filename);
             _soundOut = new WasapiOut() { Device = device };
             _soundOut.Initialize(_waveSource);

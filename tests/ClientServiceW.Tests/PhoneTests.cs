@@ -92,6 +92,26 @@ namespace ClientServiceW.Tests
         }
 
         [Fact]
+        public void AFileThatIsNoWaveIsRefusedAndReleasesTheOneBefore()
+        {
+            string wav = WriteWav(1), bad = Path.GetTempFileName();
+            File.WriteAllText(bad, "not a wave");
+            try
+            {
+                Ui.Answer(() => Press("kbtn_selfile"), file: wav);
+                var shown = Ui.Answer(() => Press("kbtn_selfile"), file: bad);
+                Assert.StartsWith("Could not open file: ", Assert.Single(shown));
+                Assert.Equal(TimeSpan.Zero, Form_Phone._musicPlayer.Position);
+                Assert.Equal(TimeSpan.Zero, Form_Phone._musicPlayer.Length);
+            }
+            finally
+            {
+                File.Delete(wav);
+                File.Delete(bad);
+            }
+        }
+
+        [Fact]
         public void RecordingPlaysPausesSeeksThroughTheSliderAndStops()
         {
             string wav = WriteWav(3);
