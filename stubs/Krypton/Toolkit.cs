@@ -190,6 +190,12 @@ namespace ComponentFactory.Krypton.Toolkit
         {
             get { return Text == "" ? new Rectangle(2, 2, Width - 4, Height - 4) : base.DisplayRectangle; }
         }
+        /// <summary>Keeps Panel filling the box, also when the box is sized while its layout is suspended.</summary>
+        protected override void OnResize(System.EventArgs e)
+        {
+            base.OnResize(e);
+            Panel.Bounds = DisplayRectangle;
+        }
         public void BeginInit() { }
         public void EndInit() { }
     }
