@@ -417,8 +417,8 @@ namespace WindowsFormsWebview {
 
         public static string Init {
             get {
-                datasrc = ConfigurationManager.AppSettings["init"].ToString();
-                return datasrc;
+                init = ConfigurationManager.AppSettings["init"].ToString();
+                return init;
             }
             set {
                 Configuration cfg = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
@@ -600,8 +600,8 @@ namespace WindowsFormsWebview {
 
         public static string Is64 {
             get {
-                datasrc = ConfigurationManager.AppSettings["is64"].ToString();
-                return datasrc;
+                is64 = ConfigurationManager.AppSettings["is64"].ToString();
+                return is64;
             }
             set {
                 Configuration cfg = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
