@@ -241,12 +241,16 @@ namespace WindowsFormsWebview
             // Image numbers are positions in the dictionary's key order. The keys are taken again
             // on every call because deletions change them.
             string[] keys = this.ImageDict.Keys.ToArray();
+            this.mainThumbnail.Image?.Dispose();
             this.mainThumbnail.Image = ReadImageFile(keys[mainImgIndex]);
         }
         private void refreshViceImage()
         {
             // The slots are cleared first so that on a short last page the slots past the end stay
-            // empty. They are ignored by clicks because their Image is null.
+            // empty. They are ignored by clicks because their Image is null. The images they held
+            // are disposed, since each refresh reads new ones.
+            foreach (PictureBox thumbnail in new[] { this.thumbnail0, this.thumbnail1, this.thumbnail2, this.thumbnail3, this.thumbnail4, this.thumbnail5 })
+                thumbnail.Image?.Dispose();
             this.thumbnail0.Image = null;
             this.thumbnail1.Image = null;
             this.thumbnail2.Image = null;
