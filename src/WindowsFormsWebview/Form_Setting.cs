@@ -160,14 +160,13 @@ namespace WindowsFormsWebview
         /// <param name="keyName">应用软件名称</param> 
         static bool IsExistKey(string keyName)
         {
-            // Opening this key for writing under HKLM needs administrator rights. Any exception,
-            // such as access denied, returns false, so missing rights read the same as "not
-            // registered".
+            // The key is only read here, so it is opened read-only and a user without administrator
+            // rights still sees an existing value. Any exception returns false.
             try
             {
                 bool _exist = false;
                 RegistryKey local = Microsoft.Win32.Registry.LocalMachine;
-                RegistryKey key2 = local.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
+                RegistryKey key2 = local.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", false);
                 // When the Run key is absent, the whole path is created one level at a time.
                 if (key2 == null)
                 {
@@ -176,9 +175,11 @@ namespace WindowsFormsWebview
                     RegistryKey windows = microsoft.CreateSubKey("Windows");
                     RegistryKey version = windows.CreateSubKey("CurrentVersion");
                     RegistryKey run = version.CreateSubKey("Run");
+                    software.Close(); microsoft.Close(); windows.Close(); version.Close();
                     key2 = run;
                 }
                 string[] runList = key2.GetValueNames();
+                key2.Close();
                 foreach (string item in runList)
                 {
                     if (item.ToUpper() == keyName.ToUpper())
