@@ -73,8 +73,9 @@ namespace WindowsFormsWebview
 
         private int start_record(string filepath, short type = 0)
         {
-            // The file goes into the folder, with or without a trailing separator; "d:\" or "d:"
-            // with number 123 gives "d:\123" followed by a yyMMdd-HHmmss stamp and ".wav".
+            // The file goes into the folder, with or without a trailing separator; "d:\rec\" or
+            // "d:\rec" with number 123 gives "d:\rec\123" followed by a yyMMdd-HHmmss stamp and
+            // ".wav".
             filepath = System.IO.Path.Combine(filepath, dailnum + DateTime.Now.ToString("yyMMdd-HHmmss") + ".wav");
             int ret = 0;
             WriteLine("record:" + filepath + "-" + ret, "info");
