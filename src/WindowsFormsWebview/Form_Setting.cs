@@ -124,12 +124,10 @@ namespace WindowsFormsWebview
         {
             // The Run value is named after the module file name and holds the full executable
             // path, e.g. name "app.exe" with data "C:\dir\app.exe".
-            bool result = false;
             string myName = System.Diagnostics.Process.GetCurrentProcess().MainModule.ModuleName;
             string myPath = System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName;
 
-            result = SetAutoStart(onOff, myName, myPath);
-            return result;
+            return SetAutoStart(onOff, myName, myPath);
         }
 
         /// <summary> 
@@ -164,7 +162,6 @@ namespace WindowsFormsWebview
             // rights still sees an existing value. Any exception returns false.
             try
             {
-                bool _exist = false;
                 RegistryKey local = Microsoft.Win32.Registry.LocalMachine;
                 RegistryKey key2 = local.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", false);
                 // When the Run key is absent, the whole path is created one level at a time.
@@ -184,11 +181,10 @@ namespace WindowsFormsWebview
                 {
                     if (item.ToUpper() == keyName.ToUpper())
                     {
-                        _exist = true;
-                        return _exist; ;
+                        return true;
                     }
                 }
-                return _exist;
+                return false;
             }
             catch (Exception ex)
             {
@@ -228,9 +224,8 @@ namespace WindowsFormsWebview
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string message = ex.Message;
                 KryptonMessageBox.Show("注册表设置失败,请检查运行权限");
                 return false;
             }
