@@ -120,7 +120,7 @@ namespace WindowsFormsWebview
             // txt unchanged, so those lines carry no timestamp.
             if (this.InvokeRequired)
             {
-                this.krtb_console.Invoke(new ShowMessage(Disply), string.Copy(txt), string.Copy(type));
+                this.krtb_console.Invoke(new ShowMessage(Disply), txt, type);
             }
             else
                 Disply(DateTime.Now.ToString("HH:mm:ss") + "  " + txt, type);//同步抛出
@@ -134,7 +134,7 @@ namespace WindowsFormsWebview
             // newline, can be selected and coloured.
             int start = tb.TextLength; //获取现在的文本内容数
             tb.AppendText(strInput + "\n"); //在后面接着添加文本，之前的文本不变
-            int length = (strInput).Length;     //获取当前添加文本长度数
+            int length = strInput.Length;     //获取当前添加文本长度数
             tb.Select(start, length);     //将之前添加的文本全部选择上
 
 
@@ -265,7 +265,7 @@ namespace WindowsFormsWebview
             // trackBar1.Value do not feed back into a seek.
             if (_stopSliderUpdate) //user is draggingthe slider
             {
-                var pos = (double)trackBar1.Value / (double)trackBar1.Maximum; //calculate position from slider value 
+                var pos = (double)trackBar1.Value / trackBar1.Maximum; //calculate position from slider value 
                 var ts = TimeSpan.FromMilliseconds(_musicPlayer.Length.TotalMilliseconds * pos); //calculate current position in ms
                 _musicPlayer.Position = ts;
             }
