@@ -64,10 +64,10 @@ namespace WindowsFormsWebview
         private void Btn_Click(object sender, EventArgs e)
         {
             // Console.Beep blocks for its duration, so it runs off the UI thread.
-            Task.Run(new Action(() =>
+            Task.Run(() =>
             {
                 Console.Beep(800, 30);
-            }));
+            });
             if (sender.Equals(this.btn_close))
             {
                 this.Close();
@@ -155,10 +155,10 @@ namespace WindowsFormsWebview
         /// </summary>
         private void thumbnail_Click(object sender, EventArgs e)
         {
-            Task.Run(new Action(() =>
+            Task.Run(() =>
             {
                 Console.Beep(800, 30);
-            }));
+            });
             PictureBox viceSender = sender as PictureBox;
             // Empty slots past the last image carry no picture and must not move the index beyond
             // the end.
