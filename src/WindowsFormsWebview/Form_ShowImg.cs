@@ -258,25 +258,25 @@ namespace WindowsFormsWebview
             this.thumbnail4.Image = null;
             this.thumbnail5.Image = null;//当无图片时清空（重要）
             string[] keys = this.ImageDict.Keys.ToArray();
-            int viceImgIndex = 6 * this.viceImgIndex;
+            int keyIndex = 6 * this.viceImgIndex;
             // The first slot needs no bounds check, because the page comes from mainImgIndex,
             // which is below the count.
-            this.thumbnail0.Image = ReadImageFile(keys[viceImgIndex]);
-            viceImgIndex += 1;
-            if (viceImgIndex < keys.Length)
-                this.thumbnail1.Image = ReadImageFile(keys[viceImgIndex]);
-            viceImgIndex += 1;
-            if (viceImgIndex < keys.Length)
-                this.thumbnail2.Image = ReadImageFile(keys[viceImgIndex]);
-            viceImgIndex += 1;
-            if (viceImgIndex < keys.Length)
-                this.thumbnail3.Image = ReadImageFile(keys[viceImgIndex]);
-            viceImgIndex += 1;
-            if (viceImgIndex < keys.Length)
-                this.thumbnail4.Image = ReadImageFile(keys[viceImgIndex]);
-            viceImgIndex += 1;
-            if (viceImgIndex < keys.Length)
-                this.thumbnail5.Image = ReadImageFile(keys[viceImgIndex]);
+            this.thumbnail0.Image = ReadImageFile(keys[keyIndex]);
+            keyIndex += 1;
+            if (keyIndex < keys.Length)
+                this.thumbnail1.Image = ReadImageFile(keys[keyIndex]);
+            keyIndex += 1;
+            if (keyIndex < keys.Length)
+                this.thumbnail2.Image = ReadImageFile(keys[keyIndex]);
+            keyIndex += 1;
+            if (keyIndex < keys.Length)
+                this.thumbnail3.Image = ReadImageFile(keys[keyIndex]);
+            keyIndex += 1;
+            if (keyIndex < keys.Length)
+                this.thumbnail4.Image = ReadImageFile(keys[keyIndex]);
+            keyIndex += 1;
+            if (keyIndex < keys.Length)
+                this.thumbnail5.Image = ReadImageFile(keys[keyIndex]);
         }
         /// <summary>
         /// 刷新标识信息
